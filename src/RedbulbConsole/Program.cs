@@ -1,0 +1,3 @@
+RedBulb.RedBulbGame game = new();
+game.part = new RedbulbConsole.RedBulbConsole(game);
+game.Run();

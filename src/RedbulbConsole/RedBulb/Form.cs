@@ -1,0 +1,5 @@
+using Microsoft.Xna.Framework;
+
+namespace RedBulb.GUI;
+
+public class Form(RedBulbGame game) : DrawableGameComponent(game);
