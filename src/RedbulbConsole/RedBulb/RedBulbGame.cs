@@ -47,5 +47,5 @@ public class RedBulbGame : Game
         spriteBatch.End();
     }
 
-    public bool IsTapped(Keys key, Buttons button = 0) => keys.IsKeyDown(key) && oldKeys.IsKeyUp(key);
+    public bool IsTapped(Keys key, Buttons button = Buttons.None) => keys.IsKeyDown(key) && oldKeys.IsKeyUp(key);
 }
